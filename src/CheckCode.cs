@@ -51,7 +51,7 @@ namespace AlviLin
             message.Body = "<h2>Ваш код:</h2><p>" + code + "</p>";
             message.IsBodyHtml = true;
 
-            SmtpClient client = new SmtpClient("smtp.yandex.ru", 587);
+            SmtpClient client = new SmtpClient(); // host and port from App.config (system.net/mailSettings)
             client.Credentials = new NetworkCredential(from.Address, "<SMTP_PASSWORD>");
             client.EnableSsl = true;
             client.Send(message);

@@ -97,10 +97,10 @@ namespace AlviLin
         // Проверяет, что введенная строка содержит только цифры
         private Boolean CheckIsChar(string text)
         {
-            // Empty text fails here, so a cleared field cannot reach Convert.ToInt32 below. Only
-            // ASCII-style digits pass char.IsDigit checks in practice for this two-character field
-            // (MaxLength 2), so the value stays between 0 and 99.
-            return text.Length > 0 && text.All(x => char.IsDigit(x));
+            // Empty text fails here, so a cleared field cannot reach Convert.ToInt32 below. Only the
+            // digits 0-9 pass (char.IsDigit would also let through other scripts' digits, which
+            // Convert.ToInt32 rejects); with MaxLength 2 the value stays between 0 and 99.
+            return text.Length > 0 && text.All(x => x >= '0' && x <= '9');
         }
 
         // Обработчик для кнопки

@@ -1,0 +1,10 @@
+// Stand-in for MaterialSkin's MouseState: the values the program's designers use.
+namespace MaterialSkin
+{
+    public enum MouseState
+    {
+        HOVER,
+        DOWN,
+        OUT
+    }
+}
