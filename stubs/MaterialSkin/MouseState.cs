@@ -4,7 +4,6 @@ namespace MaterialSkin
     public enum MouseState
     {
         HOVER,
-        DOWN,
         OUT
     }
 }
