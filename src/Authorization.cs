@@ -78,6 +78,16 @@ namespace AlviLin
             ActiveUser.user_email = rdr.GetValue(0).ToString();
             db.closeConnection();
         }
+        public string GetUserPassword(string login_)
+        {
+            db db = new db();
+            MySqlCommand get_password = new MySqlCommand("SELECT `password` FROM `users` WHERE `login` = @login", db.getConnection());
+            get_password.Parameters.Add("@login", MySqlDbType.VarChar).Value = login_;
+            db.openConnection();
+            object password_ = get_password.ExecuteScalar();
+            db.closeConnection();
+            return password_?.ToString();
+        }
 
         private void Sign_In_Click(object sender, EventArgs e)
         {
@@ -85,6 +95,7 @@ namespace AlviLin
 
             string login = InputLogin.Text;
             string password = InputPassword.Text;
+            string stored = GetUserPassword(login); // "соль:хэш" этого логина или null
 
             db db = new db();
 
@@ -95,7 +106,7 @@ namespace AlviLin
             MySqlCommand comm = new MySqlCommand("SELECT * FROM `users` WHERE `login` = @uL AND `password` = @uP", db.getConnection());
 
             comm.Parameters.Add("@uL", MySqlDbType.VarChar).Value = login;
-            comm.Parameters.Add("@uP", MySqlDbType.VarChar).Value = password;
+            comm.Parameters.Add("@uP", MySqlDbType.VarChar).Value = stored == null ? null : PasswordHash.Hash(password, stored);
 
             adapter.SelectCommand = comm;
 

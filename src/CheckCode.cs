@@ -46,15 +46,17 @@ namespace AlviLin
             GenerateCode();
             MailAddress from = new MailAddress("noreply@mail.example", "AlviLin");
             MailAddress to = new MailAddress(email);
-            MailMessage message = new MailMessage(from, to);
-            message.Subject = "Код для подтверждения регистрации";
-            message.Body = "<h2>Ваш код:</h2><p>" + code + "</p>";
-            message.IsBodyHtml = true;
+            using (MailMessage message = new MailMessage(from, to))
+            using (SmtpClient client = new SmtpClient()) // host and port from App.config (system.net/mailSettings)
+            {
+                message.Subject = "Код для подтверждения регистрации";
+                message.Body = "<h2>Ваш код:</h2><p>" + code + "</p>";
+                message.IsBodyHtml = true;
 
-            SmtpClient client = new SmtpClient(); // host and port from App.config (system.net/mailSettings)
-            client.Credentials = new NetworkCredential(from.Address, "<SMTP_PASSWORD>");
-            client.EnableSsl = true;
-            client.Send(message);
+                client.Credentials = new NetworkCredential(from.Address, "<SMTP_PASSWORD>");
+                client.EnableSsl = true;
+                client.Send(message);
+            }
         }
 
         private void ConfirmRegistration_Click(object sender, EventArgs e)
@@ -69,23 +71,32 @@ namespace AlviLin
                 comm.Parameters.Add("@initials", MySqlDbType.VarChar).Value = initials;
                 comm.Parameters.Add("@telephone", MySqlDbType.VarChar).Value = telephone;
                 comm.Parameters.Add("@email", MySqlDbType.VarChar).Value = email;
-                comm.Parameters.Add("@password", MySqlDbType.VarChar).Value = password;
+                comm.Parameters.Add("@password", MySqlDbType.VarChar).Value = PasswordHash.Hash(password);
 
-                db.openConnection();
-
-                if (comm.ExecuteNonQuery() == 1)
+                try
                 {
-                    MessageBox.Show("Аккаунт успешно создан");
-                    Authorization auth = new Authorization();
-                    auth.Show();
-                    this.Hide();
+                    db.openConnection();
+
+                    if (comm.ExecuteNonQuery() == 1)
+                    {
+                        MessageBox.Show("Аккаунт успешно создан");
+                        Authorization auth = new Authorization();
+                        auth.Show();
+                        this.Hide();
+                    }
+                    else
+                    {
+                        MessageBox.Show("Ошибка регистрации");
+                    }
                 }
-                else
+                catch (MySqlException)
                 {
                     MessageBox.Show("Ошибка регистрации");
                 }
-
-                db.closeConnection();
+                finally
+                {
+                    db.closeConnection();
+                }
             }
             else
             {

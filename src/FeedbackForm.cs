@@ -34,15 +34,17 @@ namespace AlviLin
 
             // Письмо от адреса программы ей же; ответ уйдет на почту пользователя
             MailAddress from = new MailAddress("noreply@mail.example", "AlviLin");
-            MailMessage message = new MailMessage(from, from);
-            message.ReplyToList.Add(ActiveUser.user_email);
-            message.Subject = "Обратная связь от пользователя " + ActiveUser.current_login;
-            message.Body = MessageText.Text;
+            using (MailMessage message = new MailMessage(from, from))
+            using (SmtpClient client = new SmtpClient()) // host and port from App.config (system.net/mailSettings)
+            {
+                message.ReplyToList.Add(ActiveUser.user_email);
+                message.Subject = "Обратная связь от пользователя " + ActiveUser.current_login;
+                message.Body = MessageText.Text;
 
-            SmtpClient client = new SmtpClient(); // host and port from App.config (system.net/mailSettings)
-            client.Credentials = new NetworkCredential(from.Address, "<SMTP_PASSWORD>");
-            client.EnableSsl = true;
-            client.Send(message);
+                client.Credentials = new NetworkCredential(from.Address, "<SMTP_PASSWORD>");
+                client.EnableSsl = true;
+                client.Send(message);
+            }
 
             MessageBox.Show("Сообщение отправлено");
             MessageText.Text = "";

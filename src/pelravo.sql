@@ -8,7 +8,7 @@ CREATE TABLE IF NOT EXISTS `users` (
   `initials` VARCHAR(100) NOT NULL,
   `telephone` VARCHAR(20) NOT NULL,
   `email` VARCHAR(100) NOT NULL,
-  `password` VARCHAR(20) NOT NULL
+  `password` VARCHAR(100) NOT NULL
 );
 
 CREATE TABLE IF NOT EXISTS `routes` (

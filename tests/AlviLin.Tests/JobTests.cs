@@ -43,8 +43,12 @@ namespace AlviLin.Tests
 
             Set(check, "InputCode", code);
             Assert.Equal("Аккаунт успешно создан", Click(check, "ConfirmRegistration"));
-            Assert.Equal(email, Sql("SELECT `email` FROM `users` WHERE `login` = @p0 AND `password` = 'secret'", login));
-            Assert.NotNull(Opened<Authorization>());
+            Assert.Equal(email, Sql("SELECT `email` FROM `users` WHERE `login` = @p0 AND `password` <> 'secret'", login));
+            Authorization auth = Opened<Authorization>();
+            Set(auth, "InputLogin", login);
+            Set(auth, "InputPassword", "secret");
+            Assert.Null(Click(auth, "Sign_In"));
+            Assert.NotNull(Opened<HomeForm>());
         }
 
         [Fact]

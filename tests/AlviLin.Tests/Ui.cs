@@ -67,7 +67,7 @@ namespace AlviLin.Tests
         }
 
         protected static int NewUser(string login, string email) =>
-            Convert.ToInt32(Sql("INSERT INTO `users` (`login`, `initials`, `telephone`, `email`, `password`) VALUES (@p0, 'Тест', '123', @p1, 'pw'); SELECT LAST_INSERT_ID()", login, email));
+            Convert.ToInt32(Sql("INSERT INTO `users` (`login`, `initials`, `telephone`, `email`, `password`) VALUES (@p0, 'Тест', '123', @p1, @p2); SELECT LAST_INSERT_ID()", login, email, PasswordHash.Hash("pw")));
 
         protected static int NewFlight(int route, string date, string time, int seats, int price) =>
             Convert.ToInt32(Sql("INSERT INTO `flights` (`route_id`, `date_`, `landing_time`, `arrival_time`, `number_of_seats`, `ticket_price`) VALUES (@p0, @p1, @p2, '23:00', @p3, @p4); SELECT LAST_INSERT_ID()", route, date, time, seats, price));
