@@ -95,7 +95,7 @@ namespace AlviLin
             }
         }
         // Проверяет, что введенная строка содержит только цифры
-        private Boolean CheckIsChar(string text)
+        private Boolean CheckIsNumber(string text)
         {
             // Empty text fails here, so a cleared field cannot reach Convert.ToInt32 below. Only the
             // digits 0-9 pass (char.IsDigit would also let through other scripts' digits, which
@@ -107,7 +107,7 @@ namespace AlviLin
         private void SearchFlights_Click(object sender, EventArgs e)
         {
             // Проверяем, что поля заполнены верно
-            if (CheckIsChar(InputNumberOfSeats.Text) == false)
+            if (CheckIsNumber(InputNumberOfSeats.Text) == false)
             {
                 // Уведомляем пользователя
                 MessageBox.Show("Введите число в поле с количеством мест");
